@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace MathExtension
+{
+    /// <summary>
+    /// 3D line against AAB result, with Quantity beside two point slots.
+    /// </summary>
+    public struct Line3AAB3Intr
+    {
+        public IntersectionTypes IntersectionType;  
+        public int Quantity;    
+        public Vector3 Point0;      
+        public Vector3 Point1;      
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace MotionDirector
+{
+    /// <summary>
+    /// No access modifier is given, so this interface is internal to its assembly.
+    /// </summary>
+    interface IOptimizable
+    {
+        void Optimize();
+
+        bool CanOptimize
+        {
+            set;
+            get;
+        }
+    }
+
+}

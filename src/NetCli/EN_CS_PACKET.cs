@@ -1,0 +1,62 @@
+namespace NetCli
+{
+	/// <summary>
+	/// Field message codes, stored as ushort. Requests and replies share numbers here too, and
+	/// CP_LOADMAP_COMPLETE and CP_MAP_JOIN_OK are both 516.
+	/// </summary>
+	public enum EN_CS_PACKET : ushort
+	{
+		CP_PACKET_START = 500,
+		/// <summary>
+		/// Codes 501 through 511 hold nothing, so the first message is 512.
+		/// </summary>
+		CP_WAIT_JOIN_FIELD_TRY = 512,
+		CP_JOIN_FIELD_RQT = 513,
+		CP_JOIN_FIELD_RLY = 513,
+		CP_JOIN_CHG_SVR_RQT = 514,
+		CP_JOIN_CHG_SVR_RLY = 514,
+		CP_GCC_SIZE_INFO = 515,
+		CP_LOADMAP_COMPLETE = 516,
+		CP_MAP_JOIN_OK = 516,
+		CP_REVIVE_RQT = 517,
+		CP_REVIVE_RLY = 517,
+		CP_REVIVE_OK = 518,
+		CP_REVIVE_DELAY = 519,
+		CP_QUICK_MSG = 520,
+		CP_NORMAL_CHAT = 521,
+		CP_SHOUT_CHAT = 522,
+		CP_GM_CMD = 523,
+		CP_PLAYER_CMD = 524,
+		CP_OBJINFO_RQT = 525,
+		CP_FORCEMOVE_OK = 526,
+		CP_PC_ADD = 527,
+		CP_NPC_ADD = 528,
+		CP_ITEM_ADD = 529,
+		CP_DVC_ADD = 530,
+		CP_PORTAL_ADD = 531,
+		CP_OBJ_DEL = 532,
+		CP_ABSTATE = 533,
+		CP_GCS = 534,
+		CP_GCC = 535,
+		CP_LEVELUP_INFO = 536,
+		CP_CLEAR_RESULT = 537,
+		CP_PVP_INDEN_STATE = 538,
+		CP_PVP_READY = 539,
+		CP_PVP_START = 540,
+		CP_PVP_RESULT = 541,
+		CP_CLEAR_FAIL = 542,
+		CP_RETURN_LOBBY = 543,
+		CP_RETRY_STAGE = 544,
+		CP_NEXT_STAGE = 545,
+		CP_NEXT_STAGE_RLY = 545,
+		CP_USER_REC_LIST = 546,
+		CP_VOICE_CHAT = 547,
+		CP_EVENT_TRIGGER = 548,
+		CP_BONUS_REWARD = 549,
+		CP_SYSTEM_MSG = 550,
+		CP_PROMPT_REVIVAL_RQT = 551,
+		CP_PROMPT_REVIVAL_RLY = 551,
+		CP_DECKCHAR_CMD_ACT = 552,
+		CP_PACKET_END = 553
+	}
+}
