@@ -315,13 +315,13 @@ public class StageLevel : MonoBehaviour
                     // player stays inside.
                     if (mNowZone != AllZones[i])
                     {
-                        mNowZone = AllZones[i];
                         mEventManager.OnZoneIsChanged(mNowZone, AllZones[i]);
 
                         if (ZoneChangedCallback != null)
                         {
                             ZoneChangedCallback(mNowZone, AllZones[i]);
                         }
+                        mNowZone = AllZones[i];
                     }
 
                     contained = true;

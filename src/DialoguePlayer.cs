@@ -1,0 +1,6 @@
+/// <summary>
+/// The level's dialogue player.
+/// </summary>
+public class DialoguePlayer
+{
+}

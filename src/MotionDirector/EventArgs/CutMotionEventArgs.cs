@@ -1,0 +1,11 @@
+using System;
+
+namespace MotionDirector
+{
+	/// <summary>
+	/// Arguments of a CutMotionHandler event.
+	/// </summary>
+	public class CutMotionEventArgs : EventArgs
+	{
+	}
+}

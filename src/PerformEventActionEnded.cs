@@ -1,0 +1,4 @@
+/// <summary>
+/// Told that an event action has ended.
+/// </summary>
+public delegate void PerformEventActionEnded(EventAction action);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Told that the level has ended.
+/// </summary>
+public delegate void PerformLevelEnded();

@@ -1,0 +1,4 @@
+/// <summary>
+/// Told that the level has started.
+/// </summary>
+public delegate void PerformLevelStarted();
