@@ -91,23 +91,14 @@ public static class LevelBuilder
     /// </summary>
     public static void WatchEvents(StageLevel level, System.Action<string> fired)
     {
-        level.EventActionStartedCallback = delegate (EventAction action)
+        PerformEventActionStarted watcher = delegate (EventAction action)
         {
-            foreach (LevelEvent levelEvent in level.EventManager.Events)
-            {
-                if (levelEvent.EventAction == action)
-                {
-                    fired(levelEvent.Name + " (" + levelEvent.Tigger + ")");
-                }
-            }
-            foreach (LevelEvent levelEvent in level.CachedEvents)
-            {
-                if (levelEvent.EventAction == action && !level.EventManager.Events.Contains(levelEvent))
-                {
-                    fired(levelEvent.Name + " (" + levelEvent.Tigger + ")");
-                }
-            }
-        } + level.EventActionStartedCallback;
+            List<LevelEvent> events = new List<LevelEvent>(level.EventManager.Events);
+            events.AddRange(level.CachedEvents.FindAll(delegate (LevelEvent e) { return !events.Contains(e); }));
+            LevelEvent started = events.Find(delegate (LevelEvent e) { return e.EventAction == action; });
+            fired(started.Name + " (" + started.Tigger + ")");
+        };
+        level.EventActionStartedCallback = watcher + level.EventActionStartedCallback;
     }
 
     static AssetSettings Asset(string bundleName, string assetName)

@@ -88,6 +88,30 @@ public class StageLevelTests
     }
 
     [Fact]
+    public void Music_GoesQuietLeavingAZoneOfALevelWithoutMusic()
+    {
+        StageLevel level = LoadLevel(new List<string>());
+        level.SoundAsset = new AssetSettings();
+
+        Frame(level, 0);
+        Frame(level, 0);
+        Assert.Equal("bgm_cave", Music(level));
+        Frame(level, 60);
+        Frame(level, 60);
+        Assert.Equal("none", Music(level));
+    }
+
+    [Fact]
+    public void ResourceManager_MissingBundleOrAssetGivesNull()
+    {
+        LevelBuilder.Build("missing");
+
+        Assert.Null(ResourceManager.Instance.GetAsset("no_such_bundle", LevelBuilder.LevelName));
+        Assert.Null(ResourceManager.Instance.GetAsset("missing_level", "NoSuchLevel"));
+        Assert.NotNull(ResourceManager.Instance.GetAsset("missing_level", LevelBuilder.LevelName));
+    }
+
+    [Fact]
     public void ZoneEvent_UsedUpIsDropped()
     {
         List<string> fired = new List<string>();
@@ -112,6 +136,8 @@ public class StageLevelTests
         level.NotifyEventTrigger(EventTriggerType.CUSTOM);
         level.NotifyEventTrigger(EventTriggerType.BOSS_APPEARED, "Boss");
         level.NotifyEventTrigger(EventTriggerType.LEVEL_ENDED);
+        LevelBuilder.AddEvent(level.CachedEvents, "Silent", EventTriggerType.CUSTOM).EventAction = null;
+        level.NotifyEventTrigger(EventTriggerType.CUSTOM, "Silent");
         Assert.Equal(new[] { "Intro (LEVEL_STARTED)", "Boss (BOSS_KILLED)", "Outro (LEVEL_ENDED)" }, fired);
 
         fired.Clear();
