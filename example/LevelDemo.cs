@@ -59,9 +59,10 @@ public static class LevelDemo
         RenderSettings.fog = true;
         StageLevel editLevel = ((GameObject)UnityEngine.Object.Instantiate(ResourceManager.Instance.GetAsset(levelBundle, LevelBuilder.LevelName))).GetComponent<StageLevel>();
         editLevel.Initialize();
+        GameObject pattern = MapStage.LoadMapStage("demo_map", LevelBuilder.MapName).NearViewPattern;
         foreach (BakeLightSetting view in UnityEngine.Object.FindObjectsOfType<BakeLightSetting>())
         {
-            if (view.transform.parent == null && view.gameObject != MapStage.LoadMapStage("demo_map", LevelBuilder.MapName).NearViewPattern)
+            if (view.transform.parent == null && view.gameObject != pattern)
             {
                 Light[] lights = view.gameObject.GetComponentsInChildren<Light>(true);
                 Console.WriteLine("near view " + view.name + " shown: fog " + (RenderSettings.fog ? "on" : "off") + ", lightmaps " + LightmapSettings.lightmaps.Length

@@ -124,27 +124,14 @@ namespace UnityEngine
         /// </summary>
         public void BroadcastMessage(string methodName)
         {
-            foreach (GameObject item in ActiveHierarchy())
+            foreach (MonoBehaviour behaviour in GetComponentsInChildren<MonoBehaviour>())
             {
-                foreach (Component component in item.mComponents.ToArray())
+                MethodInfo method = behaviour.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null);
+                if (method != null)
                 {
-                    MethodInfo method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null);
-                    if (component is MonoBehaviour && method != null)
-                    {
-                        method.Invoke(component, BindingFlags.DoNotWrapExceptions, null, null, null);
-                    }
+                    method.Invoke(behaviour, BindingFlags.DoNotWrapExceptions, null, null, null);
                 }
             }
-        }
-
-        List<GameObject> ActiveHierarchy()
-        {
-            List<GameObject> result = new List<GameObject>();
-            if (activeInHierarchy)
-            {
-                Collect(result, false);
-            }
-            return result;
         }
 
         internal void Collect(List<GameObject> result, bool includeInactive)
