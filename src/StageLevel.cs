@@ -158,7 +158,7 @@ public class StageLevel : MonoBehaviour
 			NowPortal = AllPortals[i];
 		}
 
-        if (NowCameraSettings == null)
+        if (NowPortal == null && MapEngine.Engine != null)
         {
             PortalNavigation portal = MapEngine.Engine.GetComponentInChildren<PortalNavigation>();
             if (portal != null)
@@ -202,7 +202,7 @@ public class StageLevel : MonoBehaviour
             else
             {
                 // 게임이 시작되지 않은 경우는 nearview만 로딩중
-                GameObject view = (GameObject)Object.Instantiate(mMapStage.NearViewPattern);
+                GameObject view = mMapStage.NearViewPattern == null ? null : (GameObject)Object.Instantiate(mMapStage.NearViewPattern);
                 if (view == null)
                 {
                     Debug.LogError("Bundle:" + MapAsset.AssetBundleName + " Asset:" + MapAsset.AssetName + " nearview pattern null!!");

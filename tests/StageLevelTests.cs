@@ -62,6 +62,23 @@ public class StageLevelTests
     }
 
     [Fact]
+    public void Awake_WithoutAStartPortalCameraTakesTheNearViewsPortalNavigation()
+    {
+        string levelBundle = LevelBuilder.Build("navigation");
+        foreach (LevelPortal start in ((GameObject)ResourceManager.Instance.GetAsset(levelBundle, LevelBuilder.LevelName)).GetComponentsInChildren<LevelPortal>())
+        {
+            start.StartCameraSettings = null;
+        }
+        PortalNavigation navigation = MapStage.LoadMapStage("navigation_map", LevelBuilder.MapName).NearViewPattern.AddComponent<PortalNavigation>();
+        navigation.CameraPosition = new Vector3(7, 6, 5);
+
+        StageLevel level = StageLevel.Load(levelBundle, LevelBuilder.LevelName);
+
+        Assert.Null(level.NowPortal);
+        Assert.Equal(new Vector3(7, 6, 5), level.NowCameraSettings.Position);
+    }
+
+    [Fact]
     public void ZoneTracking_FromCaveStraightIntoHallAndOut()
     {
         List<string> fired = new List<string>();
