@@ -8,11 +8,6 @@ namespace UnityEngine
     /// </summary>
     public static class Debug
     {
-        public static void Log(object message)
-        {
-            Console.WriteLine(message);
-        }
-
         public static void LogError(object message)
         {
             Console.WriteLine("[Error] " + message);

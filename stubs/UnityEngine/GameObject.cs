@@ -14,10 +14,6 @@ namespace UnityEngine
         private readonly Transform mTransform;
         private bool mActiveSelf = true;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name)
         {
             this.name = name;
