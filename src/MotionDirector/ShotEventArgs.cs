@@ -1,8 +1,11 @@
+using System;
+
 namespace MotionDirector
 {
-    /// <summary>
-    /// Same signature as ShotBeginsEventHandler, but the two are distinct and non-convertible
-    /// delegate types.
-    /// </summary>
-    public delegate void ShotEndsEventHandler(object sender, ShotEventArgs e);
+	/// <summary>
+	/// Arguments of the shot begins and shot ends events.
+	/// </summary>
+	public class ShotEventArgs : EventArgs
+	{
+	}
 }
