@@ -78,7 +78,7 @@ public static class LevelBuilder
     {
         LevelEvent levelEvent = new LevelEvent();
         levelEvent.Name = name;
-        levelEvent.Tigger = trigger;
+        levelEvent.Trigger = trigger;
         levelEvent.EventAction = new EventAction();
         levelEvent.UseCount = useCount;
         events.Add(levelEvent);
@@ -96,7 +96,7 @@ public static class LevelBuilder
             List<LevelEvent> events = new List<LevelEvent>(level.EventManager.Events);
             events.AddRange(level.CachedEvents.FindAll(delegate (LevelEvent e) { return !events.Contains(e); }));
             LevelEvent started = events.Find(delegate (LevelEvent e) { return e.EventAction == action; });
-            fired(started.Name + " (" + started.Tigger + ")");
+            fired(started.Name + " (" + started.Trigger + ")");
         };
         level.EventActionStartedCallback = watcher + level.EventActionStartedCallback;
     }

@@ -8,7 +8,7 @@ using System;
 public class LevelEvent
 {
     public string Name = string.Empty;
-    public EventTriggerType Tigger = EventTriggerType.CUSTOM;
+    public EventTriggerType Trigger = EventTriggerType.CUSTOM;
     public EventAction EventAction = null;
     public int UseCount = 0;
 

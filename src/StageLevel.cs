@@ -366,7 +366,7 @@ public class StageLevel : MonoBehaviour
 
         for (int i = 0; i < mCachedEvents.Count; i++)
         {
-            if (mCachedEvents[i].Tigger == EventTriggerType.LEVEL_STARTED)
+            if (mCachedEvents[i].Trigger == EventTriggerType.LEVEL_STARTED)
             {
                 if (mCachedEvents[i].EventAction.ActionType == EventAction.EventActionType.START_DIALOGUE && IsClear == true)
                     continue;
@@ -386,7 +386,7 @@ public class StageLevel : MonoBehaviour
 
         for (int i = 0; i < mCachedEvents.Count; i++)
         {
-            if (mCachedEvents[i].Tigger == EventTriggerType.LEVEL_ENDED)
+            if (mCachedEvents[i].Trigger == EventTriggerType.LEVEL_ENDED)
             {
                 if (mCachedEvents[i].EventAction.ActionType == EventAction.EventActionType.START_DIALOGUE && IsClear == true)
                     continue;
@@ -419,7 +419,7 @@ public class StageLevel : MonoBehaviour
                 continue;
 
             // 지정된 트리거와 틀리면 처리하지 않습니다.
-            if (mCachedEvents[i].Tigger != triggerType)
+            if (mCachedEvents[i].Trigger != triggerType)
                 continue;
 
             LevelEventManager.TriggerEvent(mCachedEvents, i, eventParams);
@@ -472,7 +472,7 @@ public class StageLevel : MonoBehaviour
 
                     for (int i = 0; i < mCachedEvents.Count; i++)
                     {
-                        if (mCachedEvents[i].Tigger == EventTriggerType.DIALOG_STARTED)
+                        if (mCachedEvents[i].Trigger == EventTriggerType.DIALOG_STARTED)
                         {
                             LevelEventManager.TriggerEvent(mCachedEvents, i);
                         }
@@ -501,7 +501,7 @@ public class StageLevel : MonoBehaviour
 
                     for (int i = 0; i < mCachedEvents.Count; i++)
                     {
-                        if (mCachedEvents[i].Tigger == EventTriggerType.DIALOG_ENDED)
+                        if (mCachedEvents[i].Trigger == EventTriggerType.DIALOG_ENDED)
                         {
                             LevelEventManager.TriggerEvent(mCachedEvents, i);
                         }

@@ -60,7 +60,7 @@ public class ZoneArea : MonoBehaviour
 
         for (int i = 0; i < mCachedEvents.Count; i++)
         {
-            if (mCachedEvents[i].Tigger == EventTriggerType.ZONE_ENTER)
+            if (mCachedEvents[i].Trigger == EventTriggerType.ZONE_ENTER)
             {
                 if (mCachedEvents[i].EventAction == null)
                 {
@@ -90,7 +90,7 @@ public class ZoneArea : MonoBehaviour
 
         for (int i = 0; i < mCachedEvents.Count; i++)
         {
-            if (mCachedEvents[i].Tigger == EventTriggerType.ZONE_LEAVE)
+            if (mCachedEvents[i].Trigger == EventTriggerType.ZONE_LEAVE)
             {
                 if (mCachedEvents[i].EventAction == null)
                 {
