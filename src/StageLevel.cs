@@ -253,9 +253,7 @@ public class StageLevel : MonoBehaviour
         // main camera exists yet.
         try
         {
-            // The & 31 keeps the shift within 0..31. A missing layer name gives -1, and -1 & 31 is
-            // 31.
-            MapEngine.Engine.MainCamera.cullingMask |= 1 << (LayerMask.NameToLayer("Box") & 31); // 스킬 애니메이션에서 사용하는 레이어. 그동안 설정하고 있지 않았음
+            MapEngine.Engine.MainCamera.cullingMask |= 1 << LayerMask.NameToLayer("Box"); // 스킬 애니메이션에서 사용하는 레이어. 그동안 설정하고 있지 않았음
         }
         catch (System.Exception)
         {
